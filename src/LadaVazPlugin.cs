@@ -14,6 +14,9 @@ namespace DalbeTia.LadaVaz
 {
     public partial class LadaVazPlugin : BaseUnityPlugin
     {
+        static new ManualLogSource Logger;
+        static string BasePath;
+
         public LadaVazPlugin()
         {
         }
